@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class bord : MonoBehaviour {
+	public int type;
+	Camera cam;
 	
 	public void Start ()
 	{
